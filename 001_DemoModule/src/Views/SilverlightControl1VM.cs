@@ -4,7 +4,7 @@ using System.Windows.Media;
 
 namespace DemoModule.Views
 {
-    public class SilverlightControl1VM
+    public class SilverlightControl1VM : ViewModelBase
     {
         FrameworkElement view;
         public string Title
@@ -12,6 +12,14 @@ namespace DemoModule.Views
             get
             {
                 return "User Control 1 VM";
+            }
+        }
+
+        public override object HeaderInfo
+        {
+            get
+            {
+                return Title;
             }
         }
 

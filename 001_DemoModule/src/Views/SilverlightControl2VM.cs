@@ -4,7 +4,7 @@ using System.Windows.Media;
 
 namespace DemoModule.Views
 {
-    public class SilverlightControl2VM
+    public class SilverlightControl2VM : ViewModelBase
     {
         FrameworkElement view;
         public string Title
@@ -12,6 +12,14 @@ namespace DemoModule.Views
             get
             {
                 return "User Control 2 VM";
+            }
+        }
+
+        public override object HeaderInfo
+        {
+            get
+            {
+                return Title;
             }
         }
 
