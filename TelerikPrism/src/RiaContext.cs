@@ -22,7 +22,7 @@ namespace TelerikPrism
             {
                 // The cast throws InvalidCastException if the base Current holds a RiaContext of
                 // another type; null passes through.
-                return ((RiaContext)(RiaContextBase.Current));
+                return (RiaContext)RiaContextBase.Current;
             }
         }
 
